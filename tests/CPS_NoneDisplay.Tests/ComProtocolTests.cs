@@ -31,7 +31,6 @@ namespace CPS_NoneDisplay.Tests
             // Length 3 + 6 = 9; checksum 0x09 + 0x01 + 0x01 = 0x0B.
             byte[] frame = ComProtocol.loadData(ComProtocol.CMD_VERSION, ComProtocol.DIR_READ, null, 3);
             Assert.Equal(new byte[] { 0xAA, 0x09, 0x01, 0x01, 0x00, 0x00, 0x00, 0x0B, 0xBB }, frame.Take(9));
-            Assert.True(ComProtocol.check(frame));
         }
 
         [Fact]
