@@ -299,9 +299,9 @@ namespace CPS_NoneDisplay.Data
             // before giving up.
             if (basic2code.Substring(11, 3) == "011")
             {
-                // Tries up to 22 rotations, testing before each shift. A match stops with the
+                // Tries all 23 rotations, testing before each shift. A match stops with the
                 // rotation found.
-                for (i = 0; i < 22; i++)
+                for (i = 0; i < 23; i++)
                 {
                     if (Array.IndexOf(str_ICTCSS_DCS_Code, basic2code) > -1)
                     {
@@ -337,12 +337,12 @@ namespace CPS_NoneDisplay.Data
                     basic2code = Cyclic_Shift_Processing(basic2code);
 
                 }
-                // The second search starts from the rotation the first search left behind, not
-                // from the original bits.
+                // After 23 shifts without a match the bits are back where they started, so the
+                // second search also tries all 23 rotations.
                 i = 0;
                 if (!flag)
                 {
-                    for (i = 0; i < 22; i++)
+                    for (i = 0; i < 23; i++)
                     {
                         if (Array.IndexOf(str_NCTCSS_DCS_Code, basic2code) > -1)
                         {
@@ -363,7 +363,7 @@ namespace CPS_NoneDisplay.Data
             }
             else
             {
-                for (i = 0; i < 22; i++)
+                for (i = 0; i < 23; i++)
                 {
                     if (Array.IndexOf(str_NCTCSS_DCS_Code, basic2code) > -1)
                     {
@@ -382,7 +382,7 @@ namespace CPS_NoneDisplay.Data
                 i = 0;
                 if (!flag)
                 {
-                    for (i = 0; i < 22; i++)
+                    for (i = 0; i < 23; i++)
                     {
 
 
