@@ -15,7 +15,8 @@ namespace CPS_NoneDisplay.Tests
         [InlineData(new byte[] { 0x76, 0x38, 0x13 }, "D023N")]
         // Inverted entry 23 = 14514152 = 0xDD77E8; 23 is octal 027.
         [InlineData(new byte[] { 0xDD, 0x77, 0xE8 }, "D027I")]
-        // Normal entry 6 = 0x7EE806 rotated right by one; only the 23rd rotation matches it.
+        // Normal entry 6 = 0x7EE806 rotated right by one: the normal table, tried first, matches
+        // only at the 23rd rotation; earlier ones match the inverted table.
         [InlineData(new byte[] { 0x3F, 0x74, 0x03 }, "D006N")]
         [InlineData(new byte[] { 0x0A, 0xFF, 0x00 }, "0AFF00")]
         public void OctalCodeProcessDecodesBothTablesElseGivesHex(byte[] code, string expected)
