@@ -224,13 +224,11 @@ namespace CPS_NoneDisplay.Data
         private static string Cyclic_Shift_Processing(string basic2code)
         {
             int basic2num = basic2code.Length;
-            string output = "";
             StringBuilder sb = new StringBuilder(basic2code);
             char tmp = sb[basic2num - 1];
             sb.Remove(basic2num - 1, 1);
             sb.Insert(0, tmp);
-            output = sb.ToString();
-            return output;
+            return sb.ToString();
         }
 
         /// <summary>
@@ -278,14 +276,11 @@ namespace CPS_NoneDisplay.Data
             bool flag = false;
             string dcs_source_code = "";
             string basic2code = "";
-            string outputstr = "";
 
 
-
-            outputstr = Bytes_To_String2Basic(buf);
 
             // Skips the first bit, like the table strings. Fewer than 24 bits throws here.
-            basic2code = outputstr.Substring(1, 23);
+            basic2code = Bytes_To_String2Basic(buf).Substring(1, 23);
 
             StringBuilder sb = new StringBuilder();
             for (i = 0; i < buf.Length; i++)
